@@ -1,6 +1,7 @@
 [assembly: System.Reflection.AssemblyTitle("NationalInstruments.Common.DebugTips.dll (Visual Studio Release)")]
 [assembly: System.Runtime.Versioning.TargetFramework(".NETFramework,Version=v4.0", FrameworkDisplayName=".NET Framework 4.0")]
 [assembly: System.Runtime.Versioning.TargetPlatform("Windows7.0")]
+[assembly: System.Reflection.AssemblyVersion(NationalInstruments.Internal.MStudioAssemblyInfo.Version)]
 
 namespace NationalInstruments.Internal
 {
